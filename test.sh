@@ -1,0 +1,1 @@
+[ "$(dotnet run example/Example.cs)" = "4.666667 x 3.5" ]
