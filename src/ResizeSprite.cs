@@ -22,10 +22,8 @@ public class ResizeSprite : MonoBehaviour {
 		// Orthographic size is half the view height in world units; 2.1 gives full height plus a
 		// 5% margin, e.g. size 5 gives 10.5.
 		var dpSize = Camera.main.orthographicSize * 2.1f;
-		// Despite its name, this is the world-space view width: height times the screen aspect
-		// ratio.
-		var worldScreenHeight = dpSize / Screen.height * Screen.width;
-		var widthScale = worldScreenHeight / width;
+		var worldScreenWidth = dpSize / Screen.height * Screen.width;
+		var widthScale = worldScreenWidth / width;
 		var scale = transform.localScale;
 		scale.x = widthScale;
 		transform.localScale = scale;
