@@ -21,13 +21,13 @@ public class ResizeSprite : MonoBehaviour {
 		var height = sr.sprite.bounds.size.y;
 		// Orthographic size is half the view height in world units; 2.1 gives full height plus a
 		// 5% margin, e.g. size 5 gives 10.5.
-		var dpSize = Camera.main.orthographicSize * 2.1f;
-		var worldScreenWidth = dpSize / Screen.height * Screen.width;
+		var worldScreenHeight = Camera.main.orthographicSize * 2.1f;
+		var worldScreenWidth = worldScreenHeight / Screen.height * Screen.width;
 		var widthScale = worldScreenWidth / width;
 		var scale = transform.localScale;
 		scale.x = widthScale;
 		transform.localScale = scale;
-		var heightScale = dpSize / height;
+		var heightScale = worldScreenHeight / height;
 		scale = transform.localScale;
 		scale.y = heightScale;
 		transform.localScale = scale;
