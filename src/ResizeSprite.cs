@@ -28,7 +28,6 @@ public class ResizeSprite : MonoBehaviour {
 		scale.x = widthScale;
 		transform.localScale = scale;
 		var heightScale = worldScreenHeight / height;
-		scale = transform.localScale;
 		scale.y = heightScale;
 		transform.localScale = scale;
 	}
